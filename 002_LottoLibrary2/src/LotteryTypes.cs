@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+using MSUtilities;
+
+namespace LottoLibrary2
+{
+}
