@@ -156,7 +156,7 @@ namespace LottoLibrary2
           {
             somma += num;
           }
-          if (somma >= 0)
+          if (somma > 0)
           {
             linea = estr.Data.Year.ToString("0000") + "/" + estr.Data.Month.ToString("00") + "/" + estr.Data.Day.ToString("00") + "\t" + er.DescrizioneCorta + "\t";
             for (int i = 1; i <= Consts.MAX_NUMERI_RUOTA; i++)

@@ -988,6 +988,7 @@ namespace LottoLibrary2.UserControls
             this.buttonAbort.Size = new System.Drawing.Size(24, 24);
             this.buttonAbort.TabIndex = 191;
             this.buttonAbort.UseVisualStyleBackColor = true;
+            this.buttonAbort.Click += new System.EventHandler(this.buttonAbort_Click);
             // 
             // buttonEdit
             // 

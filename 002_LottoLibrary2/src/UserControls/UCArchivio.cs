@@ -128,6 +128,7 @@ namespace LottoLibrary2.UserControls
             {
                 _archivio.Rimuovi((int)numericUpDownIndiceEstrazione.Value);
                 _archivio.SalvaArchivioNuovo(null);
+                _archivio.Carica(null);
                 PreparaForm();
                 MostraEstrazione();
                 MessageBox.Show("Archivio aggiornato");
@@ -148,6 +149,12 @@ namespace LottoLibrary2.UserControls
                 MostraEstrazione();
             }
             MessageBox.Show("Archivio aggiornato");
+            GoRead();
+        }
+
+        private void buttonAbort_Click(object sender, EventArgs e)
+        {
+            MostraEstrazione();
             GoRead();
         }
 
