@@ -32,7 +32,7 @@ namespace LottoLibrary2
       idxEnd = -1;
 
       ruoteCalcolo = new List<TipoRuota>();
-      foreach (TipoRuota t in Enum.GetValues(typeof(TipoRuota)))
+      foreach (TipoRuota t in Utility.PrendiRuoteVisibili())
         ruoteCalcolo.Add(t);
 
       indiciMensili = new List<int>();
