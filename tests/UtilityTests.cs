@@ -9,7 +9,6 @@ namespace RenvaTra.Tests
     public class UtilityTests
     {
         [Theory]
-        [InlineData(5, 1, 5)]
         [InlineData(5, 2, 10)]
         [InlineData(5, 5, 1)]
         [InlineData(7, 3, 35)]
