@@ -83,5 +83,30 @@ namespace RenvaTra.Tests
                 Assert.Equal("Uscite trovate: 3", righe.Last());
             }
         }
+
+        [Fact]
+        public void PaginaRicerca_DopoLaCancellazioneDellUltimaEstrazione_IlTabulatoArrivaAllUltimaRimasta()
+        {
+            using (FormMain form = ApriFormMain())
+            {
+                // As buttonDelete_Click does, without its confirmation question.
+                Statiche.archivio.Rimuovi(3);
+                Statiche.archivio.SalvaArchivioNuovo(null);
+                Statiche.archivio.Carica(null);
+
+                Trova<TabControl>(form, "tabControlMain").SelectedIndex = 1;
+
+                UCEstrazione dalla = Trova<UCEstrazione>(form, "ucEstrazioneDalla");
+                UCEstrazione alla = Trova<UCEstrazione>(form, "ucEstrazioneAlla");
+                Assert.Equal(2, alla.IndiceEstrazione);
+                Assert.Equal(new DateTime(2026, 1, 6), alla.DataEstrazione);
+                string[] righe = Statiche.archivio.GetTXTTabulato(dalla.IndiceEstrazione, alla.IndiceEstrazione)
+                    .Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Equal(3, righe.Length);
+                Assert.StartsWith("Data", righe[0]);
+                Assert.StartsWith(new DateTime(2026, 1, 6).ToShortDateString(), righe[1]);
+                Assert.StartsWith(new DateTime(2026, 1, 3).ToShortDateString(), righe[2]);
+            }
+        }
     }
 }

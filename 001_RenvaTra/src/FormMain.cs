@@ -45,6 +45,16 @@ namespace RenvaTra
             ucEstrazioneAlla.Inizializza(Statiche.archivio, Statiche.archivio.NumeroEstrazioni, "Alla");
         }
 
+        // The archive page may have added or removed draws: both ends of the range are set again
+        // on the archive as it is now, so neither points past the last draw.
+        private void tabControlMain_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabControlMain.SelectedTab != tabPageRicerca)
+                return;
+            ucEstrazioneDalla.Inizializza(Statiche.archivio, Math.Min(ucEstrazioneDalla.IndiceEstrazione, Statiche.archivio.NumeroEstrazioni), "Dalla");
+            ucEstrazioneAlla.Inizializza(Statiche.archivio, Math.Min(ucEstrazioneAlla.IndiceEstrazione, Statiche.archivio.NumeroEstrazioni), "Alla");
+        }
+
         private void buttonCerca_Click(object sender, EventArgs e)
         {
             Numeri numeri = new Numeri();
