@@ -76,6 +76,7 @@ namespace RenvaTra.Tests
             Assert.Equal("11;12;13;14;15;", archivio.OttieniEstrazioneRuota(1, TipoRuota.Firenze).Numeri.Key);
 
             archivio.Aggiungi(nuova);
+            Assert.Equal("21;22;23;24;25;", archivio.OttieniEstrazioneRuota(2, TipoRuota.Bari).Numeri.Key);
             archivio.SalvaArchivioNuovo(null);
             archivio.Carica(null);
             Assert.Equal(2, archivio.NumeroEstrazioni);
@@ -89,6 +90,8 @@ namespace RenvaTra.Tests
                 "2026/01/03 BA 1 2 3 4 5", "2026/01/06 BA 6 7 8 9 10", "2026/01/08 BA 11 12 13 14 15");
 
             archivio.Rimuovi(2);
+            Assert.Null(archivio.OttieniEstrazione(2));
+            Assert.Equal(new DateTime(2026, 1, 8), archivio.OttieniEstrazione(3).Data);
             archivio.SalvaArchivioNuovo(null);
             archivio.Carica(null);
 

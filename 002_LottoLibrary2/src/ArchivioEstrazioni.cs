@@ -20,13 +20,17 @@ namespace LottoLibrary2
     }
 
     /// <summary>
-    /// A new date is stored as is; for a date already present the existing draw keeps its identity
-    /// and its wheels are replaced by the incoming ones.
+    /// A new date is stored with the index after the highest one; for a date already present the
+    /// existing draw keeps its identity and its wheels are replaced by the incoming ones.
     /// </summary>
     public void Aggiungi(Estrazione estrazione)
     {
       if (!_estrazioniPerData.ContainsKey(estrazione.Data))
+      {
         _estrazioniPerData.Add(estrazione.Data, estrazione);
+        estrazione.IndiceAssoluto = _estrazioniPerIndice.Keys.DefaultIfEmpty(0).Max() + 1;
+        _estrazioniPerIndice.Add(estrazione.IndiceAssoluto, estrazione);
+      }
       else
       {
         Estrazione estr = null;
@@ -207,14 +211,13 @@ namespace LottoLibrary2
     }
 
     /// <summary>
-    /// Returns null for an empty archive or an index outside 1..Count.
+    /// Returns null for an empty archive or an index that holds no draw.
     /// </summary>
     public Estrazione OttieniEstrazione(int indiceAssoluto)
     {
       Estrazione estr = null;
       if (_estrazioniPerIndice.Count > 0)
-        if (indiceAssoluto >= 1 && indiceAssoluto <= _estrazioniPerIndice.Count)
-          estr = _estrazioniPerIndice[indiceAssoluto];
+        _estrazioniPerIndice.TryGetValue(indiceAssoluto, out estr);
       return estr;
     }
 
@@ -360,8 +363,8 @@ namespace LottoLibrary2
           }
           else
             output += "<td></td><td></td><td></td><td></td><td></td>";
+          output += "</tr>";
         }
-        output += "</tr>";
         output += "</table>";
         output += "</p>";
       }
