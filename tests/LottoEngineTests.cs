@@ -113,13 +113,13 @@ namespace RenvaTra.Tests
         }
 
         [Fact]
-        public void CalcolaAbbinamenti_GuardaColpiPiuUnaEstrazioniDopoOgniUscita()
+        public void CalcolaAbbinamenti_GuardaColpiEstrazioniDopoOgniUscita()
         {
             AnalisiSortite spia = Cerca(r => r.ruoteRicerca = new List<TipoRuota> { TipoRuota.Bari }, 50);
             Assert.Equal(new[] { 1 }, spia.IndiciEstrazioni);
 
             Abbinamenti abbinamenti = new LottoEngine(_archivio).CalcolaAbbinamenti(new Numeri(10), spia, BariCagliari,
-                new List<TipoCombinazione> { TipoCombinazione.Ambata }, 1);
+                new List<TipoCombinazione> { TipoCombinazione.Ambata }, 2);
 
             Assert.Equal("20;", abbinamenti.Lista[0].Combinazione.Key);
             Assert.Equal(new[] { 2, 3 }, abbinamenti.Lista[0].ListaSortite.Select(s => s.IndiceEstrazione));

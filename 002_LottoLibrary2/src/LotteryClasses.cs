@@ -458,7 +458,7 @@ namespace LottoLibrary2
                     catch (Exception ex)
                     {
                         // rilancia la nuova eccezione come contenitore
-                        throw new Exception(ex.Message, ex.InnerException);
+                        throw new Exception(ex.Message, ex);
                     }
 
                 }

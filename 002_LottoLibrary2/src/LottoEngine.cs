@@ -109,7 +109,7 @@ namespace LottoLibrary2
                 catch (Exception ex)
                 {
                     // rilancia la nuova eccezione come contenitore
-                    throw new Exception(ex.Message, ex.InnerException);
+                    throw new Exception(ex.Message, ex);
                 }
             }
 
@@ -237,7 +237,7 @@ namespace LottoLibrary2
                 catch (Exception ex)
                 {
                     // rilancia la nuova eccezione come contenitore
-                    throw new Exception(ex.Message, ex.InnerException);
+                    throw new Exception(ex.Message, ex);
                 }
             }
 
@@ -259,8 +259,8 @@ namespace LottoLibrary2
 
         /// <summary>
         /// Like CalcolaAbbinamentiOld, but for each draw in sortiteSpia it looks only at the draws
-        /// after it. The loop runs from Key+1 to Key+1+colpi inclusive, which is colpi+1 draws, for
-        /// example 4 draws when colpi is 3. Overlapping windows from close draws can count the same
+        /// after it. The loop runs from Key+1 to Key+colpi inclusive, which is colpi draws, for
+        /// example 3 draws when colpi is 3. Overlapping windows from close draws can count the same
         /// later draw more than once.
         /// </summary>
         public Abbinamenti CalcolaAbbinamenti(Numeri numeri, AnalisiSortite sortiteSpia, List<TipoRuota> ruote, List<TipoCombinazione> tipiCombinazioni, int colpi)
@@ -272,7 +272,7 @@ namespace LottoLibrary2
 
             foreach (KeyValuePair<int, List<Sortita>> pair in sortiteSpia.Sortite)
             {
-                for (int idx = pair.Key + 1; idx <= pair.Key + 1 + colpi; idx++)
+                for (int idx = pair.Key + 1; idx <= pair.Key + colpi; idx++)
                 {
                     try
                     {
@@ -316,7 +316,7 @@ namespace LottoLibrary2
                     catch (Exception ex)
                     {
                         // rilancia la nuova eccezione come contenitore
-                        throw new Exception(ex.Message, ex.InnerException);
+                        throw new Exception(ex.Message, ex);
                     }
                 }
             }
