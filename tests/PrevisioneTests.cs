@@ -56,6 +56,11 @@ namespace RenvaTra.Tests
             Assert.Contains("<tr><td>Casi in gioco</td><td>1</td></tr>", previsione.GetHtmlStatistiche());
             Assert.Contains("10;20;30; Ambo; 3", previsione.GetTxtPrevisione());
             Assert.Contains("<tr><td>10;20;</td><td>Ambo</td><td>1</td></tr>", previsione.GetHmlPrevisione());
+
+            // The positions a prediction allows are kept: in draw 2 the first two places give 10-20 only.
+            previsione.Previsioni[1].PosizioniConsentite = new List<Posizione> { Posizione.Prima, Posizione.Seconda };
+            previsione.Calcola(casi, 2, archivio.NumeroEstrazioni);
+            Assert.Equal(1, previsione.StatisticaVincitaPrevisione.AmbiInLunghetta);
         }
     }
 }

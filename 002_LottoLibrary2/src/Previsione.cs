@@ -119,11 +119,10 @@ namespace LottoLibrary2
         }
         public void Calcola(List<Sortita> estrazioniRiferimento, int colpi, int topArchivio)
         {
-            // The reference cases are copied into the internal list, so later changes to the
-            // caller's list do not affect the stored cases. The Sortita objects are shared,
-            // though, and get their Coperta overwritten.
-            _casiPrevisione.Clear();
-            _casiPrevisione.AddRange(estrazioniRiferimento);
+            // The reference cases are copied into a new internal list, so later changes to the
+            // caller's list do not affect the stored cases, and CasiPrevisione itself can be passed
+            // in again. The Sortita objects are shared, though, and get their Coperta overwritten.
+            _casiPrevisione = new List<Sortita>(estrazioniRiferimento);
 
             _colpi = colpi;
 
@@ -133,13 +132,17 @@ namespace LottoLibrary2
                 // the in-play test in CalcolaStatistiche consistent with the check.
                 singolaPrevisione.Colpi = colpi;
 
-                // The month, monthly index, day and position filters are cleared on every
-                // prediction before checking. This way every prediction is checked over the full
-                // archive with no leftover restrictions.
-                singolaPrevisione.MesiConsentiti = null;
-                singolaPrevisione.IndiciMensiliConsentiti = null;
-                singolaPrevisione.GiorniConsentiti = null;
-                singolaPrevisione.PosizioniConsentite = null;
+                // The month, monthly index, day and position filters that the caller left empty are
+                // cleared before checking, so the prediction is checked over the full archive;
+                // a filter that the caller filled in is kept.
+                if (singolaPrevisione.MesiConsentiti?.Count == 0)
+                    singolaPrevisione.MesiConsentiti = null;
+                if (singolaPrevisione.IndiciMensiliConsentiti?.Count == 0)
+                    singolaPrevisione.IndiciMensiliConsentiti = null;
+                if (singolaPrevisione.GiorniConsentiti?.Count == 0)
+                    singolaPrevisione.GiorniConsentiti = null;
+                if (singolaPrevisione.PosizioniConsentite?.Count == 0)
+                    singolaPrevisione.PosizioniConsentite = null;
 
                 singolaPrevisione.VerificaUscite(_archivio, estrazioniRiferimento, topArchivio);
             }
