@@ -308,11 +308,16 @@ namespace LottoLibrary2
         {
             List<Sortita> listaSortite = new List<Sortita>();
 
+            List<int> chiavi = new List<int>();
             foreach (KeyValuePair<int, List<Sortita>> kvp in _sortite)
             {
                 // Each entry's list must hold at least one outcome, or indexing at 0 throws. A key
-                // that repeats gives more than one outcome for the same draw.
-                listaSortite.Add(kvp.Value[0]); // Ne basta soltanto una.
+                // that repeats is taken once, from its first entry.
+                if (!chiavi.Contains(kvp.Key))
+                {
+                    chiavi.Add(kvp.Key);
+                    listaSortite.Add(kvp.Value[0]); // Ne basta soltanto una.
+                }
             }
 
             return listaSortite;
