@@ -61,6 +61,7 @@ namespace LottoLibrary2.UserControls
                 _showingIndex = fge.SelectedIndex;
                 AggiornaEtichetta();
             }
+            fge.Dispose();
         }
 
         /// <summary>

@@ -41,8 +41,8 @@ namespace LottoLibrary2.UserControls
 
             if (_selected)
             {
-                brushBack = new SolidBrush(Color.OrangeRed);
-                brushBackOppositeText = new SolidBrush(Color.White);
+                brushBack.Color = Color.OrangeRed;
+                brushBackOppositeText.Color = Color.White;
 
                 // Width - 1 and Height - 1 keep the right and bottom border inside the client
                 // area, since DrawRectangle covers one pixel more than the size given.
@@ -52,12 +52,16 @@ namespace LottoLibrary2.UserControls
             }
             else
             {
-                brushBack = new SolidBrush(Color.White);
-                brushBackOppositeText = new SolidBrush(Color.OrangeRed);
+                brushBack.Color = Color.White;
+                brushBackOppositeText.Color = Color.OrangeRed;
                 g.FillRectangle(brushBack, 0, 0, WidthScreen - 1, HeightScreen - 1);
                 g.DrawRectangle(pen, 0, 0, WidthScreen - 1, HeightScreen - 1);
                 g.DrawString(this.Testo, this.Font, brushBackOppositeText, newFontX, newFontY);
             }
+            brushText.Dispose();
+            brushBack.Dispose();
+            brushBackOppositeText.Dispose();
+            pen.Dispose();
 
             base.OnPaint(e);
         }

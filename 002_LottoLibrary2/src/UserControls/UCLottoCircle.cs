@@ -50,8 +50,8 @@ namespace LottoLibrary2.UserControls
 
             if (_selected)
             {
-                brushBack = new SolidBrush(Color.OrangeRed);
-                brushBackOppositeText = new SolidBrush(Color.White);
+                brushBack.Color = Color.OrangeRed;
+                brushBackOppositeText.Color = Color.White;
 
                 // The -1 keeps the ellipse outline from being clipped at the right and bottom
                 // edges.
@@ -61,12 +61,16 @@ namespace LottoLibrary2.UserControls
             }
             else
             {
-                brushBack = new SolidBrush(Color.White);
-                brushBackOppositeText = new SolidBrush(Color.OrangeRed);
+                brushBack.Color = Color.White;
+                brushBackOppositeText.Color = Color.OrangeRed;
                 g.FillEllipse(brushBack, 0, 0, WidthScreen - 1, HeightScreen - 1);
                 g.DrawEllipse(pen, 0, 0, WidthScreen - 1, HeightScreen - 1);
                 g.DrawString(this.Numero.ToString(), this.Font, brushBackOppositeText, newFontX, newFontY);
             }
+            brushText.Dispose();
+            brushBack.Dispose();
+            brushBackOppositeText.Dispose();
+            pen.Dispose();
 
             base.OnPaint(e);
         }
