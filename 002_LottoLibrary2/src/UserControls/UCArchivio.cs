@@ -147,9 +147,9 @@ namespace LottoLibrary2.UserControls
                 _archivio.Carica(null);
                 PreparaForm();
                 MostraEstrazione();
+                MessageBox.Show("Archivio aggiornato");
+                GoRead();
             }
-            MessageBox.Show("Archivio aggiornato");
-            GoRead();
         }
 
         private void buttonAbort_Click(object sender, EventArgs e)
@@ -182,14 +182,16 @@ namespace LottoLibrary2.UserControls
                     int numero = 0;
                     try
                     {
-                        // Empty, non-numeric or out-of-range text, or a missing box, throws here
-                        // and stores 0, so each wheel always gets MAX_NUMERI_RUOTA values.
+                        // Empty text throws here and stores 0, so each wheel always gets
+                        // MAX_NUMERI_RUOTA values; other text that is no number refuses the draw.
                         numero = Convert.ToInt16((res[0] as TextBox).Text);
                         er.Numeri.Valori.Add(numero);
 
                     }
                     catch
                     {
+                        if ((res[0] as TextBox).Text.Trim() != "")
+                            return false;
                         er.Numeri.Valori.Add(0);
                     }
 
