@@ -196,6 +196,9 @@ namespace LottoLibrary2.UserControls
                     }
 
                 }
+                // Only a wheel left wholly empty may hold zeros.
+                if (er.Numeri.Valori.Contains(0) && er.Numeri.Valori.Exists(n => n != 0))
+                    return false;
                 estrazione.AggiungiEstrazione(er);
             }
 
