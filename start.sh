@@ -3,11 +3,11 @@
 # archive where the program reads it.
 set -e
 cd "$(dirname "$0")"
-exe=001_RenvaTra/bin/Debug/net48/RenvaTra.exe
+exe=RenvaTra/bin/Debug/net48/RenvaTra.exe
 [ -f "$exe" ] || dotnet build RenvaTra.sln
 dati="${XDG_DATA_HOME:-$HOME/.local/share}/RenvaTra 1.0"
 if [ ! -f "$dati/archivio_lotto.txt" ]; then
   mkdir -p "$dati"
-  cp 001_RenvaTra/archivio_lotto.txt "$dati/archivio_lotto.txt"
+  cp RenvaTra/archivio_lotto.txt "$dati/archivio_lotto.txt"
 fi
 MONO_IOMAP=all exec mono "$exe"
