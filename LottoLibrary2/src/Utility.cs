@@ -32,14 +32,13 @@ namespace LottoLibrary2
         {
             List<Numeri> list = new List<Numeri>();
 
-            var sequenceDacinquecypress = numeri.Valori.ToArray();
-            int k = dimensioneCombinazione;
+            var valori = numeri.Valori.ToArray();
 
-            foreach (var v in CombinationsOfK(sequenceDacinquecypress, k))
+            foreach (var v in CombinationsOfK(valori, dimensioneCombinazione))
             {
                 Numeri numeriItem = new Numeri
                 {
-                    Valori = v.OfType<int>().ToList()
+                    Valori = v.ToList()
                 };
 
                 list.Add(numeriItem);
@@ -56,17 +55,15 @@ namespace LottoLibrary2
         {
             List<Numeri> list = new List<Numeri>();
 
-            var sequenceDacinquecypress = numeri.Valori.ToArray();
+            var valori = numeri.Valori.ToArray();
 
             foreach (TipoCombinazione tipoCombinazione in tipiCombinazione)
             {
-                int k = (int)tipoCombinazione;
-
-                foreach (var v in CombinationsOfK(sequenceDacinquecypress, k))
+                foreach (var v in CombinationsOfK(valori, (int)tipoCombinazione))
                 {
                     Numeri numeriItem = new Numeri
                     {
-                        Valori = v.OfType<int>().ToList()
+                        Valori = v.ToList()
                     };
 
                     list.Add(numeriItem);
@@ -548,7 +545,7 @@ namespace LottoLibrary2
                     ambetti.Add(ambetto);
             }
 
-            if (numero1 < 90)
+            if (numero1 < Consts.MAX_NUMERI)
             {
                 ambetto = new Numeri();
                 ambetto.Valori.Add(numero1 + 1);
@@ -568,7 +565,7 @@ namespace LottoLibrary2
                     ambetti.Add(ambetto);
             }
 
-            if (numero2 < 90)
+            if (numero2 < Consts.MAX_NUMERI)
             {
                 ambetto = new Numeri();
                 ambetto.Valori.Add(numero2 + 1);
