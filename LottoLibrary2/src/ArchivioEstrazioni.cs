@@ -55,7 +55,6 @@ namespace LottoLibrary2
       // The header count is read but never used to bound the loop; reading stops only at end of
       // file.
       Int16 numEstrazioni = Convert.ToInt16(line);
-      int cont = 0;
       while ((line = file.ReadLine()) != null)
       {
         try
@@ -76,7 +75,7 @@ namespace LottoLibrary2
             estr.IndiceAssoluto = indice;
             estrazioni.Add(dataConv, estr);
           }
-          string[] numerin = line.Substring(14).Split('\t');
+          string[] numerin = numeri.Split('\t');
           EstrazioneRuota er = new EstrazioneRuota(ruota, numerin);
           estr.AggiungiEstrazione(er);
           // Progress is reported on every line while the running draw count is a multiple of 20,
@@ -86,7 +85,7 @@ namespace LottoLibrary2
             loader("Caricata estrazione del " + dataConv.ToShortDateString() + " ruota " + er.Descrizione, indice);
           }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
 
         }
@@ -265,8 +264,6 @@ namespace LottoLibrary2
     public string GetHTMLTabulato(int indiceEstrazioneIniziale, int indiceEstrazioneFinale)
     {
       string output = "";
-      Estrazione eStart = OttieniEstrazione(indiceEstrazioneIniziale);
-      Estrazione eEnd = OttieniEstrazione(indiceEstrazioneFinale);
       output = "<table width='100%' border='1' cellspacing='0' cellpadding='5'>";
       output += "<tr><th>Data</th>";
       foreach (TipoRuota tipoRuota in Utility.PrendiRuoteVisibili())
@@ -305,8 +302,6 @@ namespace LottoLibrary2
     public string GetTXTTabulato(int indiceEstrazioneIniziale, int indiceEstrazioneFinale)
     {
       string output = "Data        ";
-      Estrazione eStart = OttieniEstrazione(indiceEstrazioneIniziale);
-      Estrazione eEnd = OttieniEstrazione(indiceEstrazioneFinale);
       foreach (TipoRuota tipoRuota in Utility.PrendiRuoteVisibili())
       {
         output += tipoRuota.ToString().PadRight(17);
@@ -343,8 +338,6 @@ namespace LottoLibrary2
     public string GetHTMLPagine(int indiceEstrazioneIniziale, int indiceEstrazioneFinale)
     {
       string output = "";
-      Estrazione eStart = OttieniEstrazione(indiceEstrazioneIniziale);
-      Estrazione eEnd = OttieniEstrazione(indiceEstrazioneFinale);
       for (int indice = indiceEstrazioneFinale; indice >= indiceEstrazioneIniziale; indice--)
       {
         Estrazione estrazione = OttieniEstrazione(indice);
@@ -377,8 +370,6 @@ namespace LottoLibrary2
     public string GetTXTPagine(int indiceEstrazioneIniziale, int indiceEstrazioneFinale)
     {
       string output = "";
-      Estrazione eStart = OttieniEstrazione(indiceEstrazioneIniziale);
-      Estrazione eEnd = OttieniEstrazione(indiceEstrazioneFinale);
       for (int indice = indiceEstrazioneFinale; indice >= indiceEstrazioneIniziale; indice--)
       {
         Estrazione estrazione = OttieniEstrazione(indice);
@@ -395,7 +386,7 @@ namespace LottoLibrary2
             }
           }
           else
-            output += "            "; ;
+            output += "            ";
           output += Environment.NewLine;
         }
         output += Environment.NewLine;

@@ -57,7 +57,6 @@ namespace LottoLibrary2
             // zero.
             int tot = statConf.idxEnd - statConf.idxStart;
             int actIdx = 0;
-            int sortiteAbbinamento = 0;
             for (int i = statConf.idxStart; i <= statConf.idxEnd; i++)
             {
                 actIdx++;
@@ -108,7 +107,7 @@ namespace LottoLibrary2
                                     statEstrattiTutte.ctaMassima[er.Numeri.GetCtaMax()]++;
                                     statEstrattiTutte.pari[er.Numeri.GetQtaPari()]++;
                                     statEstrattiTutte.dispari[er.Numeri.GetQtaDispari()]++;
-                                    for (int p = 1; p <= 5; p++)
+                                    for (int p = 1; p <= Consts.MAX_NUMERI_RUOTA; p++)
                                     {
                                         int valore = er.Numeri.Valori[p - 1];
                                         StatisticaPosizione sp = null;
@@ -130,7 +129,6 @@ namespace LottoLibrary2
                             }
                             // The combined Tutte statistic treats each wheel in each draw as one
                             // step, so the delay there counts wheel outcomes, not draws.
-                            this.Statistica._dati.TryGetValue(TipoRuota.Tutte, out var statTotali);
                             foreach (Numeri num in statConf.combinazioni)
                             {
                               foreach (TipoRuota tipoRuotaCalcolo in statConf.ruoteCalcolo)

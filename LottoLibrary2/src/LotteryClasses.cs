@@ -51,7 +51,7 @@ namespace LottoLibrary2
             foreach (string valString in semiColonSplitted)
             {
                 if (valString.Length > 0)   // Skip the last empty string split
-                    _valori.Add((int)Convert.ToInt16(valString));
+                    _valori.Add(Convert.ToInt16(valString));
             }
         }
 

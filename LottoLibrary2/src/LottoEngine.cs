@@ -18,7 +18,7 @@ namespace LottoLibrary2
         /// <summary>
         /// Scans draws from indiceEstrazioneIniziale to indiceEstrazioneFinale inclusive and
         /// collects every allowed combination found on the chosen wheels and positions. Any
-        /// exception is rethrown with the same message and the inner exception of the original.
+        /// exception is rethrown with the same message and the original as its inner exception.
         /// </summary>
         public AnalisiSortite VerificaUscite(OggettoRicercaArchivio configRicerca)
         {
@@ -142,9 +142,7 @@ namespace LottoLibrary2
             // ottiene estrazione di riferimento
             Estrazione estrazRif = _archivio.OttieniEstrazione(configStatistica.indiceEstrazioneRiferimento);
 
-            // Both arguments of Min are the same value, so the upper bound is simply
-            // indiceEstrazioneFinale, inclusive.
-            for (int idx = configStatistica.indiceEstrazioneIniziale; idx <= System.Math.Min(configStatistica.indiceEstrazioneFinale, configStatistica.indiceEstrazioneFinale); idx++)
+            for (int idx = configStatistica.indiceEstrazioneIniziale; idx <= configStatistica.indiceEstrazioneFinale; idx++)
             {
                 Estrazione estraz = _archivio.OttieniEstrazione(idx);
 
