@@ -102,7 +102,7 @@ namespace LottoLibrary2
         /// </summary>
         public StatisticaRuota()
         {
-            for (int i = 1; i <= 5; i++)
+            for (int i = 1; i <= Consts.MAX_NUMERI_RUOTA; i++)
             {
                 statisticaPosizioni.Add(i, new StatisticaPosizione(i));
             }
