@@ -1,7 +1,6 @@
 using LottoLibrary2;
 using System;
 using System.Windows.Forms;
-using RenvaTra;
 
 namespace RenvaTra
 {
