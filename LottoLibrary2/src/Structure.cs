@@ -308,16 +308,13 @@ namespace LottoLibrary2
         {
             List<Sortita> listaSortite = new List<Sortita>();
 
-            List<int> chiavi = new List<int>();
+            HashSet<int> chiavi = new HashSet<int>();
             foreach (KeyValuePair<int, List<Sortita>> kvp in _sortite)
             {
                 // Each entry's list must hold at least one outcome, or indexing at 0 throws. A key
                 // that repeats is taken once, from its first entry.
-                if (!chiavi.Contains(kvp.Key))
-                {
-                    chiavi.Add(kvp.Key);
+                if (chiavi.Add(kvp.Key))
                     listaSortite.Add(kvp.Value[0]); // Ne basta soltanto una.
-                }
             }
 
             return listaSortite;
